@@ -24,14 +24,16 @@ namespace Plugin.Extension.Tests
         public void EachLevelReachesThePluginLogInTheGivenCulture()
         {
             PluginContext.Log = this;
-            var logger = new LoggerConfiguration().WriteTo.IikoSink(new CultureInfo("de-DE")).CreateLogger();
+            var logger = new LoggerConfiguration().MinimumLevel.Debug().WriteTo.IikoSink(new CultureInfo("de-DE")).CreateLogger();
 
             logger.Error(new InvalidOperationException("boom"), "failed");
             logger.Error("lost");
             logger.Information("sum {Sum}", 1.5);
             logger.Warning("late");
+            logger.Fatal(new InvalidOperationException("down"), "fatal");
+            logger.Debug("noise");
 
-            Assert.Equal(new[] { "Error failed boom", "Error lost", "Info sum 1,5", "Warn late" }, this._calls);
+            Assert.Equal(new[] { "Error failed boom", "Error lost", "Info sum 1,5", "Warn late", "Error fatal down", "Info noise" }, this._calls);
         }
     }
 }
