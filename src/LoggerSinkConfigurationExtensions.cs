@@ -1,7 +1,6 @@
 using Plugin.Extension.LogEventSinks;
 using Serilog;
 using Serilog.Configuration;
-using Serilog.Events;
 using System;
 
 namespace Plugin.Extension
@@ -10,7 +9,7 @@ namespace Plugin.Extension
     {
         public static LoggerConfiguration IikoSink(this LoggerSinkConfiguration loggerConfiguration, IFormatProvider formatProvider = null)
         {
-            return loggerConfiguration.Sink(new IikoSink(formatProvider), LogEventLevel.Verbose, null);
+            return loggerConfiguration.Sink(new IikoSink(formatProvider));
         }
     }
 }
