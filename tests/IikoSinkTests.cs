@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using Plugin.Extension;
 using Resto.Front.Api;
 using Serilog;
 using Xunit;
